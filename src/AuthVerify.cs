@@ -4,6 +4,7 @@ namespace Lorletia.GALSAREN.IMSL
     /// One authorisation record. It carries identity (series, suffix, ID and name), status flags,
     /// the error details and the key material returned for verification.
     /// </summary>
+    [System.Serializable]
     public class AuthVerify
     {
         public AuthVerify()

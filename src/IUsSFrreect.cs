@@ -26,6 +26,7 @@ namespace Lorletia.GALSAREN.IMSL
         /// <param name="permitName"></param>
         /// <param name="psw"></param>
         /// <returns></returns>
+        [OperationContract]
         string Looghmstyrsd(string permitName, string psw);
     }
 }

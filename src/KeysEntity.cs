@@ -4,6 +4,7 @@ namespace Lorletia.GALSAREN.IMSL
     /// Key bundle sent with a registration reply. Every string starts as "" rather than null, so a
     /// missing key shows up as empty.
     /// </summary>
+    [System.Serializable]
     public class KeysEntity
     {
         private string _picKeys = "";

@@ -3,8 +3,8 @@ using System;
 namespace Lorletia.GALSAREN.IMSL
 {
     /// <summary>
-    /// Marked Serializable so the whole graph can be serialised. UserBaseEntity, RegGalsarenEntity,
-    /// KeysEntity and AuthVerify must serialise too, otherwise serialising this object fails.
+    /// Marked Serializable so the whole graph can be serialised; UserBaseEntity, RegGalsarenEntity,
+    /// KeysEntity and AuthVerify, which it holds, are marked Serializable too.
     /// </summary>
     [Serializable]
     public class OLRegistrEntity

@@ -4,6 +4,7 @@ namespace Lorletia.GALSAREN.IMSL
     /// A registration record that binds a user and a series or suffix code to this machine's
     /// hardware identifiers.
     /// </summary>
+    [System.Serializable]
     public class RegGalsarenEntity
     {
         public RegGalsarenEntity()

@@ -7,6 +7,7 @@ namespace Lorletia.GALSAREN.IMSL
     /// userEntity argument of the registration operations and returned by the verification-code
     /// operation.
     /// </summary>
+    [Serializable]
     public class UserBaseEntity
     {
         /// <summary>
