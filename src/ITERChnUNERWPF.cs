@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using Lorletia.GALSAREN.IMSL;
 namespace Lorletia.GALSAREN.IMSL
 {
     /// <summary>

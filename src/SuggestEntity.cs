@@ -1,5 +1,4 @@
 using System;
-using Lorletia.GALSAREN.IMSL;
 namespace Lorletia.GALSAREN.IMSL
 {
     /// <summary>
